@@ -1,6 +1,8 @@
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace cell.Tests
@@ -31,6 +33,32 @@ namespace cell.Tests
 						Assert.Equal(bm.GetPixel(x, y).ToArgb(), saved.GetPixel(x, y).ToArgb());
 			}
 			Directory.Delete(dir, true);
+		}
+
+		[Fact]
+		public void RunShowsResultAndUndoBringsOpenedImageBack()
+		{
+			string png = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".png");
+			Bitmap bm = new Bitmap(5, 5);
+			using (Graphics g = Graphics.FromImage(bm))
+				g.Clear(Color.Black);
+			bm.SetPixel(2, 2, Color.White);
+			bm.Save(png, ImageFormat.Png);
+			using (MainForm form = new MainForm())
+			{
+				form.Show();
+				form.open(png);
+				Bitmap opened = form.image;
+				form.run();
+				Stopwatch watch = Stopwatch.StartNew();
+				while (form.image == opened && watch.ElapsedMilliseconds < 10000)
+					Application.DoEvents();
+				Assert.Equal(Color.White.ToArgb(), form.image.GetPixel(1, 3).ToArgb());
+				Assert.Equal(Color.Black.ToArgb(), form.image.GetPixel(0, 0).ToArgb());
+				form.undo();
+				Assert.Same(opened, form.image);
+			}
+			File.Delete(png);
 		}
 	}
 }
