@@ -22,6 +22,14 @@ namespace cell.Tests
 			return automata.img;
 		}
 
+		internal static void assertPixels(Bitmap expected, Bitmap actual)
+		{
+			Assert.Equal(expected.Size, actual.Size);
+			for (int x = 0; x < expected.Width; x++)
+				for (int y = 0; y < expected.Height; y++)
+					Assert.Equal(expected.GetPixel(x, y).ToArgb(), actual.GetPixel(x, y).ToArgb());
+		}
+
 		static void assertSpread(Bitmap bm, Color spread, Color rest)
 		{
 			for (int x = 0; x < bm.Width; x++)
@@ -67,10 +75,7 @@ namespace cell.Tests
 			automata.probability = 1;
 			automata.epsilon = 10;
 			automata.delta = 10;
-			Bitmap result = run(automata, 1);
-			for (int x = 0; x < 5; x++)
-				for (int y = 0; y < 5; y++)
-					Assert.Equal(flat.ToArgb(), result.GetPixel(x, y).ToArgb());
+			assertPixels(field(5, 5, flat, 2, 2, flat), run(automata, 1));
 		}
 
 		[Fact]
@@ -96,12 +101,10 @@ namespace cell.Tests
 		[Fact]
 		public void ProbabilityZeroLeavesImageAsItWas()
 		{
-			MaximumAutomata automata = new MaximumAutomata(field(5, 5, Color.Black, 2, 2, Color.White));
+			Bitmap source = field(5, 5, Color.Black, 2, 2, Color.White);
+			MaximumAutomata automata = new MaximumAutomata(source);
 			automata.probability = 0;
-			Bitmap result = run(automata, 2);
-			for (int x = 0; x < 5; x++)
-				for (int y = 0; y < 5; y++)
-					Assert.Equal((x == 2 && y == 2 ? Color.White : Color.Black).ToArgb(), result.GetPixel(x, y).ToArgb());
+			assertPixels(source, run(automata, 2));
 		}
 
 		[Fact]

@@ -28,9 +28,7 @@ namespace cell.Tests
 			using (Bitmap saved = new Bitmap(bmp))
 			{
 				Assert.Equal(ImageFormat.Bmp.Guid, saved.RawFormat.Guid);
-				for (int x = 0; x < 6; x++)
-					for (int y = 0; y < 4; y++)
-						Assert.Equal(bm.GetPixel(x, y).ToArgb(), saved.GetPixel(x, y).ToArgb());
+				AutomataTests.assertPixels(bm, saved);
 			}
 			Directory.Delete(dir, true);
 		}
