@@ -157,7 +157,8 @@ namespace cell
 		private void openButton_Click(object sender, EventArgs e)
 		{
 			if (openFileDialog.ShowDialog(this) == DialogResult.OK)
-				open(openFileDialog.FileName);
+				try { open(openFileDialog.FileName); }
+				catch (ArgumentException ex) { MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error); }
 		}
 
 		private void saveButton_Click(object sender, EventArgs e)

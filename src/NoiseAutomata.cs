@@ -53,7 +53,7 @@ namespace cell
 
 		private double distance(Color x, Color y)
 		{
-			return lenght(Color.FromArgb(Math.Abs(x.R - y.R), Math.Abs(x.G - y.G), Math.Abs(x.B - y.B)));
+			return lenght(Color.FromArgb(0, Math.Abs(x.R - y.R), Math.Abs(x.G - y.G), Math.Abs(x.B - y.B)));
 		}
 
 		protected override Color newColor(Color[] pixels)
@@ -63,7 +63,7 @@ namespace cell
 
 			double MAX = 0;
 			//Определение разности МАХ{Сi - С0}
-			for (int i = 0; i < pixels.Length - 2; i++)
+			for (int i = 0; i < pixels.Length - 1; i++)
 			{
 
 				double tmp = distance(pixels[i], pixels[pixels.Length - 1]);

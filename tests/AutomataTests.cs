@@ -76,6 +76,17 @@ namespace cell.Tests
 			automata.epsilon = 10;
 			automata.delta = 10;
 			assertPixels(field(5, 5, flat, 2, 2, flat), run(automata, 1));
+
+			//все соседи в пределах epsilon: точка остаётся как есть
+			Color near = Color.FromArgb(104, 104, 104);
+			automata = new NoiseAutomata(field(5, 5, near, 2, 2, Color.FromArgb(100, 100, 100))) { probability = 1, epsilon = 10, delta = 10 };
+			Assert.Equal(Color.FromArgb(100, 100, 100).ToArgb(), run(automata, 1).GetPixel(2, 2).ToArgb());
+
+			//последний сосед тоже сравнивается: 250 снизу отбрасывается, остальные усредняются
+			Bitmap bm = field(5, 5, near, 2, 2, Color.FromArgb(100, 100, 100));
+			bm.SetPixel(2, 3, Color.FromArgb(250, 250, 250));
+			automata = new NoiseAutomata(bm) { probability = 1, epsilon = 10, delta = 10 };
+			Assert.Equal(Color.FromArgb(103, 103, 103).ToArgb(), run(automata, 1).GetPixel(2, 2).ToArgb());
 		}
 
 		[Fact]
