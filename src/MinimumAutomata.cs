@@ -16,25 +16,23 @@ namespace cell
 
         protected override Color newColor(Color[] pixels)
         {
-            List<Color> max = new List<Color>();
-            max.Add(Color.White);
-            double maxS = 30000;
+            List<Color> min = new List<Color>();
+            min.Add(Color.White);
+            double minLength = 30000;
             double curr;
             foreach (Color c in pixels)
             {
                 curr = lenght(c);
-                if (maxS > curr)
+                if (minLength > curr)
                 {
-                    max = new List<Color>();
-                    maxS = curr;
+                    min = new List<Color>();
+                    minLength = curr;
                 }
-                if (maxS == curr) max.Add(c);
+                if (minLength == curr) min.Add(c);
             }
-            Color[] cs = max.ToArray();
+            Color[] cs = min.ToArray();
             Random r = new Random();
-            int num = r.Next(cs.Length);
-
-            return cs[num];
+            return cs[r.Next(cs.Length)];
         }
     }
 }
