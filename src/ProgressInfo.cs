@@ -12,7 +12,7 @@ namespace cell
                 progress = 0;
                 return;
             }
-            progress = (int) (((double)current) / ((double)max) * 100);
+            progress = (int) ((double)current / max * 100);
         }
 
         public ProgressInfo(int progress)
