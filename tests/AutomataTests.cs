@@ -79,11 +79,12 @@ namespace cell.Tests
 
 			//все соседи в пределах epsilon: точка остаётся как есть
 			Color near = Color.FromArgb(104, 104, 104);
-			automata = new NoiseAutomata(field(5, 5, near, 2, 2, Color.FromArgb(100, 100, 100))) { probability = 1, epsilon = 10, delta = 10 };
-			Assert.Equal(Color.FromArgb(100, 100, 100).ToArgb(), run(automata, 1).GetPixel(2, 2).ToArgb());
+			Color centre = Color.FromArgb(100, 100, 100);
+			automata = new NoiseAutomata(field(5, 5, near, 2, 2, centre)) { probability = 1, epsilon = 10, delta = 10 };
+			Assert.Equal(centre.ToArgb(), run(automata, 1).GetPixel(2, 2).ToArgb());
 
 			//последний сосед тоже сравнивается: 250 снизу отбрасывается, остальные усредняются
-			Bitmap bm = field(5, 5, near, 2, 2, Color.FromArgb(100, 100, 100));
+			Bitmap bm = field(5, 5, near, 2, 2, centre);
 			bm.SetPixel(2, 3, Color.FromArgb(250, 250, 250));
 			automata = new NoiseAutomata(bm) { probability = 1, epsilon = 10, delta = 10 };
 			Assert.Equal(Color.FromArgb(103, 103, 103).ToArgb(), run(automata, 1).GetPixel(2, 2).ToArgb());
